@@ -120,7 +120,7 @@ namespace NoiseKiller
             // Invoke before touching controls.
             Thread t = new Thread(new ThreadStart(Start));
             t.Start();
-            // ShowDialog blocks here until HideProgress hides the dialog from the worker's finally
+            // ShowDialog blocks here until HideProgress closes the dialog from the worker's finally
             // block.
             progress.ShowDialog();
         }
@@ -137,7 +137,7 @@ namespace NoiseKiller
             else
             {
                 this.Show();
-                progress.Hide();                
+                progress.Close();
             }            
         }
 
