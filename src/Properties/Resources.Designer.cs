@@ -20,8 +20,6 @@ namespace NoiseKiller.Properties {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
-        private static global::System.Globalization.CultureInfo resourceCulture;
-        
         internal Resources() {
         }
         
@@ -39,86 +37,72 @@ namespace NoiseKiller.Properties {
             }
         }
         
-        /// <summary>
-        ///   Overrides the current thread's CurrentUICulture property for all
-        ///   resource lookups using this strongly typed resource class.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Globalization.CultureInfo Culture {
-            get {
-                return resourceCulture;
-            }
-            set {
-                resourceCulture = value;
-            }
-        }
-
         internal static System.Drawing.Bitmap folder_001 {
             get {
-                object obj = ResourceManager.GetObject("folder_001", resourceCulture);
+                object obj = ResourceManager.GetObject("folder_001");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
 
         internal static System.Drawing.Bitmap save {
             get {
-                object obj = ResourceManager.GetObject("save", resourceCulture);
+                object obj = ResourceManager.GetObject("save");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
 
         internal static System.Drawing.Bitmap help {
             get {
-                object obj = ResourceManager.GetObject("help", resourceCulture);
+                object obj = ResourceManager.GetObject("help");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
 
         internal static System.Drawing.Bitmap logout {
             get {
-                object obj = ResourceManager.GetObject("logout", resourceCulture);
+                object obj = ResourceManager.GetObject("logout");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
 
         internal static System.Drawing.Bitmap settings {
             get {
-                object obj = ResourceManager.GetObject("settings", resourceCulture);
+                object obj = ResourceManager.GetObject("settings");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
 
         internal static System.Drawing.Bitmap noise {
             get {
-                object obj = ResourceManager.GetObject("noise", resourceCulture);
+                object obj = ResourceManager.GetObject("noise");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
 
         internal static System.Drawing.Bitmap zoomactual {
             get {
-                object obj = ResourceManager.GetObject("zoomactual", resourceCulture);
+                object obj = ResourceManager.GetObject("zoomactual");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
 
         internal static System.Drawing.Bitmap zoomin {
             get {
-                object obj = ResourceManager.GetObject("zoomin", resourceCulture);
+                object obj = ResourceManager.GetObject("zoomin");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
 
         internal static System.Drawing.Bitmap zoomout {
             get {
-                object obj = ResourceManager.GetObject("zoomout", resourceCulture);
+                object obj = ResourceManager.GetObject("zoomout");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
 
         internal static System.Drawing.Bitmap image {
             get {
-                object obj = ResourceManager.GetObject("image", resourceCulture);
+                object obj = ResourceManager.GetObject("image");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
