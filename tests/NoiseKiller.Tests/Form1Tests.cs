@@ -16,7 +16,8 @@ namespace NoiseKiller.Tests
     public class Form1Tests
     {
         // Kept after the run: Mono's file dialog starts in the folder that it used last, and
-        // refuses to open anything while that folder is gone.
+        // refuses to open anything while that folder is gone. The dialogs start in its empty
+        // subfolder: Mono's dialog can hang when it closes while it makes thumbnails of images.
         readonly string dir = Path.Combine(Path.GetTempPath(), "NoiseKiller.Tests");
         Form1 form;
 
@@ -24,7 +25,7 @@ namespace NoiseKiller.Tests
         {
             if (Directory.Exists(dir))
                 Directory.Delete(dir, true);
-            Directory.CreateDirectory(dir);
+            Directory.CreateDirectory(Path.Combine(dir, "empty"));
         }
 
         // The form lives on one thread of its own, as the program's does, so that the worker's
@@ -107,7 +108,7 @@ namespace NoiseKiller.Tests
         void Choose(string dialogName, string path)
         {
             // Starts the dialog in a folder that exists, whatever another run left as its last one.
-            ((FileDialog)typeof(Form1).GetField(dialogName, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).InitialDirectory = dir;
+            ((FileDialog)typeof(Form1).GetField(dialogName, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).InitialDirectory = Path.Combine(dir, "empty");
             WhenDialogShows(dialog =>
             {
                 dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle != ComboBoxStyle.DropDownList).Text = path;
