@@ -38,6 +38,8 @@ namespace NoiseKiller
                 // The tool is given this BMP copy rather than the user's file, so any input format
                 // Image can load works.
                 zoomImage1.Image.Save(SourceFileName, System.Drawing.Imaging.ImageFormat.Bmp);
+                if (zoomImage2.Image != null)
+                    zoomImage2.Image.Dispose();
                 zoomImage2.Image = null;
 
                 bool exists = false;
@@ -102,6 +104,7 @@ namespace NoiseKiller
                 proc.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
                 proc.Start();
                 proc.WaitForExit();
+                proc.Dispose();
                 SetImage(Image.FromFile(CurrentFileName));
             }
             catch{}
@@ -129,7 +132,7 @@ namespace NoiseKiller
 
         void HideProgress()
         {
-            if (progress.InvokeRequired)
+            if (this.InvokeRequired)
             {
                 OnHideProgress del = new OnHideProgress(HideProgress);
                 this.Invoke(del);
@@ -152,9 +155,12 @@ namespace NoiseKiller
             }
             else
             {
+                Image prev = zoomImage2.Image;
                 zoomImage2.Image = img;
-                // The file can only be deleted after its Image is released, so failures are
-                // ignored and the name is kept.
+                // The file can only be deleted after its Image is released, so the previous one
+                // is disposed first; failures are ignored and the name is kept.
+                if (prev != null)
+                    prev.Dispose();
                 if(PrevFileName != string.Empty)
                     try
                     {
@@ -219,7 +225,8 @@ namespace NoiseKiller
                     // Image.FromFile holds the file open; disposing and collecting first releases
                     // the lock so the delete can succeed.
                     zoomImage1.Image.Dispose();
-                    zoomImage2.Image.Dispose();
+                    if (zoomImage2.Image != null)
+                        zoomImage2.Image.Dispose();
                     GC.Collect();
                     GC.WaitForPendingFinalizers();
                     File.Delete(CurrentFileName);

@@ -1,4 +1,6 @@
 using System;
+using System.ComponentModel;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -266,15 +268,42 @@ namespace NoiseKiller.Tests
 
                 Item("KillNoise").PerformClick();
                 Assert.True(form.Enabled);
-                Image cleaned = View(2).Image;
+                Assert.Equal(new Size(64, 48), View(2).Image.Size);
+                double cleaned = Roughness(View(2).Image);
+                Assert.True(cleaned < Roughness(View(1).Image) * 0.8);
                 Find<NumericUpDown>("iterUpDown").Value = 3;
                 Item("KillNoise").PerformClick();
 
-                Assert.Equal(new Size(64, 48), cleaned.Size);
-                Assert.True(Roughness(cleaned) < Roughness(View(1).Image) * 0.8);
-                Assert.True(Roughness(View(2).Image) < Roughness(cleaned) * 0.9);
+                Assert.True(Roughness(View(2).Image) < cleaned * 0.9);
                 Assert.True(Item("Save").Enabled);
             });
+        }
+
+        [Fact]
+        public void KillNoise_ClosesProgress_WhenToolIsMissing()
+        {
+            string tool = Path.Combine(Application.StartupPath, "greycstoration_win32.exe");
+            File.Move(tool, tool + ".off");
+            try
+            {
+                Run(() =>
+                {
+                    Open(MakeImage("noisy.png", 64, 48));
+
+                    // Once this path has run, a failing start takes a moment only, so the worker
+                    // ends before the progress dialog has a handle.
+                    Assert.Throws<Win32Exception>(() => Process.Start(tool));
+
+                    Item("KillNoise").PerformClick();
+
+                    Assert.True(form.Enabled);
+                    Assert.Null(View(2).Image);
+                });
+            }
+            finally
+            {
+                File.Move(tool + ".off", tool);
+            }
         }
 
         [Fact]
