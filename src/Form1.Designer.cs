@@ -153,7 +153,7 @@ namespace NoiseKiller
             resources.ApplyResources(this.KillNoise, "KillNoise");
             this.KillNoise.Image = global::NoiseKiller.Properties.Resources.noise;
             this.KillNoise.Name = "KillNoise";
-            this.KillNoise.Click += new System.EventHandler(this.Refresh_Click_1);
+            this.KillNoise.Click += new System.EventHandler(this.KillNoise_Click);
             // 
             // ActualSize
             // 

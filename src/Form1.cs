@@ -100,7 +100,7 @@ namespace NoiseKiller
                 args.Append(" -visu 0 ");                
                 proc.StartInfo.Arguments = args.ToString();
                 // WaitForExit blocks only this worker thread; the UI stays responsive because
-                // Refresh_Click_1 shows the progress dialog modally meanwhile.
+                // KillNoise_Click shows the progress dialog modally meanwhile.
                 proc.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
                 proc.Start();
                 proc.WaitForExit();
@@ -117,7 +117,7 @@ namespace NoiseKiller
             }
         }
 
-        private void Refresh_Click_1(object sender, EventArgs e)
+        private void KillNoise_Click(object sender, EventArgs e)
         {
             // The restoration runs off the UI thread; SetImage and HideProgress marshal back with
             // Invoke before touching controls.
