@@ -249,8 +249,7 @@ namespace NoiseKiller
         private void ImagePanel_Resize(object sender, EventArgs e)
         {            
             // Split the area evenly: panel1 takes the top half and the second view fills the rest.
-            int height = ImagePanel.Height / 2;
-            panel1.Height = height;
+            panel1.Height = ImagePanel.Height / 2;
             // The lower view copies the upper picture box position so both images stay aligned;
             // only zoomImage1 raises the scroll that drives this.
             zoomImage2.pictureBox.Location = zoomImage1.pictureBox.Location;
@@ -264,8 +263,7 @@ namespace NoiseKiller
         private void Form1_Load(object sender, EventArgs e)
         {
             this.Text = "NoiseKiller " + Regex.Match(Assembly.GetExecutingAssembly().FullName, "Version=(?<version>[\\d]+\\.[\\d]+.[\\d]+.[\\d]+)").Groups["version"].Value + " Beta";
-            int height = ImagePanel.Height / 2;
-            panel1.Height = height;
+            panel1.Height = ImagePanel.Height / 2;
             zoomImage2.pictureBox.Location = zoomImage1.pictureBox.Location;
         }
 
